@@ -2028,4 +2028,2743 @@ namespace DravoTor.zenrenorWS {
             return false;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum enmOnLengthProblem {
+        
+        /// <remarks/>
+        RejectAllPackage,
+        
+        /// <remarks/>
+        SendOtherMessages,
+        
+        /// <remarks/>
+        SendAllPackage,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CheckBLResult))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SendSMSResult {
+        
+        private string errorCodeField;
+        
+        private string idField;
+        
+        /// <remarks/>
+        public string ErrorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CheckBLResult : SendSMSResult {
+        
+        private MsisdnBL[] msisdnBlacklistMatchField;
+        
+        /// <remarks/>
+        public MsisdnBL[] MsisdnBlacklistMatch {
+            get {
+                return this.msisdnBlacklistMatchField;
+            }
+            set {
+                this.msisdnBlacklistMatchField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class MsisdnBL {
+        
+        private string msisdnField;
+        
+        private bool blacklistField;
+        
+        /// <remarks/>
+        public string Msisdn {
+            get {
+                return this.msisdnField;
+            }
+            set {
+                this.msisdnField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Blacklist {
+            get {
+                return this.blacklistField;
+            }
+            set {
+                this.blacklistField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ResponseFromHostV2 {
+        
+        private string responseCodeField;
+        
+        private string responseMessageField;
+        
+        private ResponseGroupId[] responseGroupIdArrayField;
+        
+        /// <remarks/>
+        public string ResponseCode {
+            get {
+                return this.responseCodeField;
+            }
+            set {
+                this.responseCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResponseMessage {
+            get {
+                return this.responseMessageField;
+            }
+            set {
+                this.responseMessageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResponseGroupId[] ResponseGroupIdArray {
+            get {
+                return this.responseGroupIdArrayField;
+            }
+            set {
+                this.responseGroupIdArrayField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ResponseGroupId {
+        
+        private string gsmNumberField;
+        
+        private string messageIdField;
+        
+        private string statusField;
+        
+        /// <remarks/>
+        public string GsmNumber {
+            get {
+                return this.gsmNumberField;
+            }
+            set {
+                this.gsmNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string MessageId {
+            get {
+                return this.messageIdField;
+            }
+            set {
+                this.messageIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum enmGroupInfoType {
+        
+        /// <remarks/>
+        GroupName,
+        
+        /// <remarks/>
+        GroupId,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReportSMSResult {
+        
+        private string idField;
+        
+        private string phoneField;
+        
+        private string statusField;
+        
+        private string sendDateField;
+        
+        private string deliveredDateField;
+        
+        private string responseCodeField;
+        
+        private string sendRetryCountField;
+        
+        /// <remarks/>
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Phone {
+            get {
+                return this.phoneField;
+            }
+            set {
+                this.phoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendDate {
+            get {
+                return this.sendDateField;
+            }
+            set {
+                this.sendDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveredDate {
+            get {
+                return this.deliveredDateField;
+            }
+            set {
+                this.deliveredDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResponseCode {
+            get {
+                return this.responseCodeField;
+            }
+            set {
+                this.responseCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendRetryCount {
+            get {
+                return this.sendRetryCountField;
+            }
+            set {
+                this.sendRetryCountField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class MessageResponseV2 {
+        
+        private string responseCodeField;
+        
+        private string responseMessageField;
+        
+        private MessageReport[] messageReportArrayField;
+        
+        /// <remarks/>
+        public string ResponseCode {
+            get {
+                return this.responseCodeField;
+            }
+            set {
+                this.responseCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResponseMessage {
+            get {
+                return this.responseMessageField;
+            }
+            set {
+                this.responseMessageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MessageReport[] MessageReportArray {
+            get {
+                return this.messageReportArrayField;
+            }
+            set {
+                this.messageReportArrayField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class MessageReport {
+        
+        private string gsmNumberField;
+        
+        private string statusField;
+        
+        private string sentDateField;
+        
+        private string deliveredDateField;
+        
+        private string messageIdField;
+        
+        private string responseCodeField;
+        
+        private string sendRetryCountField;
+        
+        /// <remarks/>
+        public string GsmNumber {
+            get {
+                return this.gsmNumberField;
+            }
+            set {
+                this.gsmNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SentDate {
+            get {
+                return this.sentDateField;
+            }
+            set {
+                this.sentDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveredDate {
+            get {
+                return this.deliveredDateField;
+            }
+            set {
+                this.deliveredDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string MessageId {
+            get {
+                return this.messageIdField;
+            }
+            set {
+                this.messageIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResponseCode {
+            get {
+                return this.responseCodeField;
+            }
+            set {
+                this.responseCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendRetryCount {
+            get {
+                return this.sendRetryCountField;
+            }
+            set {
+                this.sendRetryCountField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsGroups {
+        
+        private string groupnameField;
+        
+        private int groupidField;
+        
+        /// <remarks/>
+        public string Groupname {
+            get {
+                return this.groupnameField;
+            }
+            set {
+                this.groupnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Groupid {
+            get {
+                return this.groupidField;
+            }
+            set {
+                this.groupidField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsGroupInfo {
+        
+        private int groupIdField;
+        
+        private string groupnameField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        private string noteField;
+        
+        private string gsmnumberField;
+        
+        /// <remarks/>
+        public int GroupId {
+            get {
+                return this.groupIdField;
+            }
+            set {
+                this.groupIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Groupname {
+            get {
+                return this.groupnameField;
+            }
+            set {
+                this.groupnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Ad {
+            get {
+                return this.adField;
+            }
+            set {
+                this.adField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Soyad {
+            get {
+                return this.soyadField;
+            }
+            set {
+                this.soyadField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Gsmnumber {
+            get {
+                return this.gsmnumberField;
+            }
+            set {
+                this.gsmnumberField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsReverse {
+        
+        private clsMessage[] messagesField;
+        
+        private string unqkeyField;
+        
+        /// <remarks/>
+        public clsMessage[] Messages {
+            get {
+                return this.messagesField;
+            }
+            set {
+                this.messagesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Unqkey {
+            get {
+                return this.unqkeyField;
+            }
+            set {
+                this.unqkeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsMessage {
+        
+        private int messageIdField;
+        
+        private string numberField;
+        
+        private int statusField;
+        
+        private string groupIdField;
+        
+        private string referenceField;
+        
+        private string messageField;
+        
+        private string sendDateField;
+        
+        /// <remarks/>
+        public int MessageId {
+            get {
+                return this.messageIdField;
+            }
+            set {
+                this.messageIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string GroupId {
+            get {
+                return this.groupIdField;
+            }
+            set {
+                this.groupIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Reference {
+            get {
+                return this.referenceField;
+            }
+            set {
+                this.referenceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendDate {
+            get {
+                return this.sendDateField;
+            }
+            set {
+                this.sendDateField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ACParameter {
+        
+        private enmACParameterTypes typeField;
+        
+        private string dT_DisplayTextField;
+        
+        private string dT_SMSTextField;
+        
+        private string gI_TextField;
+        
+        private enmGIFormat gI_FormatField;
+        
+        private string sI_TextField;
+        
+        private int gI_MinLengthField;
+        
+        private int gI_MaxLengthField;
+        
+        private string[] sI_OptionTextListField;
+        
+        private string[] sI_OptionValueListField;
+        
+        /// <remarks/>
+        public enmACParameterTypes Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DT_DisplayText {
+            get {
+                return this.dT_DisplayTextField;
+            }
+            set {
+                this.dT_DisplayTextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DT_SMSText {
+            get {
+                return this.dT_SMSTextField;
+            }
+            set {
+                this.dT_SMSTextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string GI_Text {
+            get {
+                return this.gI_TextField;
+            }
+            set {
+                this.gI_TextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public enmGIFormat GI_Format {
+            get {
+                return this.gI_FormatField;
+            }
+            set {
+                this.gI_FormatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SI_Text {
+            get {
+                return this.sI_TextField;
+            }
+            set {
+                this.sI_TextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int GI_MinLength {
+            get {
+                return this.gI_MinLengthField;
+            }
+            set {
+                this.gI_MinLengthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int GI_MaxLength {
+            get {
+                return this.gI_MaxLengthField;
+            }
+            set {
+                this.gI_MaxLengthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string[] SI_OptionTextList {
+            get {
+                return this.sI_OptionTextListField;
+            }
+            set {
+                this.sI_OptionTextListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string[] SI_OptionValueList {
+            get {
+                return this.sI_OptionValueListField;
+            }
+            set {
+                this.sI_OptionValueListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum enmACParameterTypes {
+        
+        /// <remarks/>
+        DT,
+        
+        /// <remarks/>
+        GI,
+        
+        /// <remarks/>
+        SI,
+        
+        /// <remarks/>
+        SMS,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum enmGIFormat {
+        
+        /// <remarks/>
+        NUMERIC,
+        
+        /// <remarks/>
+        ALPHANUMERIC,
+        
+        /// <remarks/>
+        PASSWORD_NUMERIC,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class LOKInput {
+        
+        private int maxMsisdnCountField;
+        
+        private string dayHourIntervalField;
+        
+        private string campaignNameField;
+        
+        private string sendTypeField;
+        
+        private LOKArea[] lokAreaField;
+        
+        /// <remarks/>
+        public int MaxMsisdnCount {
+            get {
+                return this.maxMsisdnCountField;
+            }
+            set {
+                this.maxMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DayHourInterval {
+            get {
+                return this.dayHourIntervalField;
+            }
+            set {
+                this.dayHourIntervalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CampaignName {
+            get {
+                return this.campaignNameField;
+            }
+            set {
+                this.campaignNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendType {
+            get {
+                return this.sendTypeField;
+            }
+            set {
+                this.sendTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LOKArea[] LokArea {
+            get {
+                return this.lokAreaField;
+            }
+            set {
+                this.lokAreaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class LOKArea {
+        
+        private int areaIdField;
+        
+        private int areaTypeField;
+        
+        /// <remarks/>
+        public int AreaId {
+            get {
+                return this.areaIdField;
+            }
+            set {
+                this.areaIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int AreaType {
+            get {
+                return this.areaTypeField;
+            }
+            set {
+                this.areaTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReportLOKSMSResult {
+        
+        private string statusIdField;
+        
+        private string statusDetailIdField;
+        
+        private string requestMsisdnCountField;
+        
+        private string loadedMsisdnCountField;
+        
+        private string sendedMsisdnCountField;
+        
+        private string deliveredMsisdnCountField;
+        
+        private string pricedMsisdnCountField;
+        
+        private string catchedMsisdnCountField;
+        
+        /// <remarks/>
+        public string StatusId {
+            get {
+                return this.statusIdField;
+            }
+            set {
+                this.statusIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string StatusDetailId {
+            get {
+                return this.statusDetailIdField;
+            }
+            set {
+                this.statusDetailIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string RequestMsisdnCount {
+            get {
+                return this.requestMsisdnCountField;
+            }
+            set {
+                this.requestMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LoadedMsisdnCount {
+            get {
+                return this.loadedMsisdnCountField;
+            }
+            set {
+                this.loadedMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendedMsisdnCount {
+            get {
+                return this.sendedMsisdnCountField;
+            }
+            set {
+                this.sendedMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveredMsisdnCount {
+            get {
+                return this.deliveredMsisdnCountField;
+            }
+            set {
+                this.deliveredMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PricedMsisdnCount {
+            get {
+                return this.pricedMsisdnCountField;
+            }
+            set {
+                this.pricedMsisdnCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CatchedMsisdnCount {
+            get {
+                return this.catchedMsisdnCountField;
+            }
+            set {
+                this.catchedMsisdnCountField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class AttributeValuesResult {
+        
+        private string errorCodeField;
+        
+        private string errorDescField;
+        
+        private AttributeValue[] valuesField;
+        
+        /// <remarks/>
+        public string ErrorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ErrorDesc {
+            get {
+                return this.errorDescField;
+            }
+            set {
+                this.errorDescField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AttributeValue[] Values {
+            get {
+                return this.valuesField;
+            }
+            set {
+                this.valuesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class AttributeValue {
+        
+        private string idField;
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class GroupResult {
+        
+        private string errorCodeField;
+        
+        private string errorDescField;
+        
+        private string countField;
+        
+        /// <remarks/>
+        public string ErrorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ErrorDesc {
+            get {
+                return this.errorDescField;
+            }
+            set {
+                this.errorDescField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Count {
+            get {
+                return this.countField;
+            }
+            set {
+                this.countField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreditResult {
+        
+        private string errorCodeField;
+        
+        private string errorDescField;
+        
+        private decimal balanceField;
+        
+        private string balanceDateTimeField;
+        
+        /// <remarks/>
+        public string ErrorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ErrorDesc {
+            get {
+                return this.errorDescField;
+            }
+            set {
+                this.errorDescField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string BalanceDateTime {
+            get {
+                return this.balanceDateTimeField;
+            }
+            set {
+                this.balanceDateTimeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReportSMSDetailedResult {
+        
+        private string idField;
+        
+        private string phoneField;
+        
+        private string statusField;
+        
+        private string sendDateField;
+        
+        private string deliveredDateField;
+        
+        private string originatorField;
+        
+        private string createDateField;
+        
+        private string messageTextField;
+        
+        private string responseCodeField;
+        
+        private string sendRetryCountField;
+        
+        /// <remarks/>
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Phone {
+            get {
+                return this.phoneField;
+            }
+            set {
+                this.phoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendDate {
+            get {
+                return this.sendDateField;
+            }
+            set {
+                this.sendDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveredDate {
+            get {
+                return this.deliveredDateField;
+            }
+            set {
+                this.deliveredDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Originator {
+            get {
+                return this.originatorField;
+            }
+            set {
+                this.originatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CreateDate {
+            get {
+                return this.createDateField;
+            }
+            set {
+                this.createDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string MessageText {
+            get {
+                return this.messageTextField;
+            }
+            set {
+                this.messageTextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ResponseCode {
+            get {
+                return this.responseCodeField;
+            }
+            set {
+                this.responseCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SendRetryCount {
+            get {
+                return this.sendRetryCountField;
+            }
+            set {
+                this.sendRetryCountField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ReportSMSDetailedResult_v2 {
+        
+        private string statusField;
+        
+        private string statusDescField;
+        
+        private string urlField;
+        
+        /// <remarks/>
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string StatusDesc {
+            get {
+                return this.statusDescField;
+            }
+            set {
+                this.statusDescField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Address {
+        
+        private string gSM_NUMBERField;
+        
+        private string aDDRESSField;
+        
+        private string cITYField;
+        
+        private string fIRST_NAMEField;
+        
+        private string lAST_NAMEField;
+        
+        private string eMAILField;
+        
+        private string nOTEField;
+        
+        private string cOUNTRYField;
+        
+        private string bIRTHDATEField;
+        
+        private string cOMPANYField;
+        
+        private string tITLEField;
+        
+        private Gender gENDERField;
+        
+        private string tEL_NUMBERField;
+        
+        private string fAX_NUMBERField;
+        
+        private BloodGroup bLOOD_GROUPField;
+        
+        private string iDENTIFICATION_NUMBERField;
+        
+        private Ekstra[] eKSTRAField;
+        
+        /// <remarks/>
+        public string GSM_NUMBER {
+            get {
+                return this.gSM_NUMBERField;
+            }
+            set {
+                this.gSM_NUMBERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ADDRESS {
+            get {
+                return this.aDDRESSField;
+            }
+            set {
+                this.aDDRESSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CITY {
+            get {
+                return this.cITYField;
+            }
+            set {
+                this.cITYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FIRST_NAME {
+            get {
+                return this.fIRST_NAMEField;
+            }
+            set {
+                this.fIRST_NAMEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LAST_NAME {
+            get {
+                return this.lAST_NAMEField;
+            }
+            set {
+                this.lAST_NAMEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string EMAIL {
+            get {
+                return this.eMAILField;
+            }
+            set {
+                this.eMAILField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NOTE {
+            get {
+                return this.nOTEField;
+            }
+            set {
+                this.nOTEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string COUNTRY {
+            get {
+                return this.cOUNTRYField;
+            }
+            set {
+                this.cOUNTRYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string BIRTHDATE {
+            get {
+                return this.bIRTHDATEField;
+            }
+            set {
+                this.bIRTHDATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string COMPANY {
+            get {
+                return this.cOMPANYField;
+            }
+            set {
+                this.cOMPANYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string TITLE {
+            get {
+                return this.tITLEField;
+            }
+            set {
+                this.tITLEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Gender GENDER {
+            get {
+                return this.gENDERField;
+            }
+            set {
+                this.gENDERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string TEL_NUMBER {
+            get {
+                return this.tEL_NUMBERField;
+            }
+            set {
+                this.tEL_NUMBERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FAX_NUMBER {
+            get {
+                return this.fAX_NUMBERField;
+            }
+            set {
+                this.fAX_NUMBERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BloodGroup BLOOD_GROUP {
+            get {
+                return this.bLOOD_GROUPField;
+            }
+            set {
+                this.bLOOD_GROUPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string IDENTIFICATION_NUMBER {
+            get {
+                return this.iDENTIFICATION_NUMBERField;
+            }
+            set {
+                this.iDENTIFICATION_NUMBERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Ekstra[] EKSTRA {
+            get {
+                return this.eKSTRAField;
+            }
+            set {
+                this.eKSTRAField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum Gender {
+        
+        /// <remarks/>
+        Bilinmiyor,
+        
+        /// <remarks/>
+        M,
+        
+        /// <remarks/>
+        F,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum BloodGroup {
+        
+        /// <remarks/>
+        Bilinmiyor,
+        
+        /// <remarks/>
+        APozitif,
+        
+        /// <remarks/>
+        ANegatif,
+        
+        /// <remarks/>
+        BPozitif,
+        
+        /// <remarks/>
+        BNegatif,
+        
+        /// <remarks/>
+        _0Pozitif,
+        
+        /// <remarks/>
+        _0Negatif,
+        
+        /// <remarks/>
+        ABPozitif,
+        
+        /// <remarks/>
+        ABNegaif,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class Ekstra {
+        
+        private string fieldNameField;
+        
+        private string fieldValueField;
+        
+        /// <remarks/>
+        public string FieldName {
+            get {
+                return this.fieldNameField;
+            }
+            set {
+                this.fieldNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FieldValue {
+            get {
+                return this.fieldValueField;
+            }
+            set {
+                this.fieldValueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSSingleCompletedEventHandler(object sender, SendSMSSingleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSSingleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSSingleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSSeperatorAVSCompletedEventHandler(object sender, SendSMSSeperatorAVSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSSeperatorAVSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSSeperatorAVSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSCompletedEventHandler(object sender, SendSMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMS_V2CompletedEventHandler(object sender, SendSMS_V2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMS_V2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMS_V2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ResponseFromHostV2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResponseFromHostV2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSBroadcastCompletedEventHandler(object sender, SendSMSBroadcastCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSBroadcastCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSBroadcastCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSBroadcast_V2CompletedEventHandler(object sender, SendSMSBroadcast_V2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSBroadcast_V2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSBroadcast_V2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ResponseFromHostV2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResponseFromHostV2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSToGroupCompletedEventHandler(object sender, SendSMSToGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSToGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSToGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendTCKNSMSCompletedEventHandler(object sender, SendTCKNSMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendTCKNSMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendTCKNSMSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendTCKNSMSBroadcastCompletedEventHandler(object sender, SendTCKNSMSBroadcastCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendTCKNSMSBroadcastCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendTCKNSMSBroadcastCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendTCKNSMSToGroupCompletedEventHandler(object sender, SendTCKNSMSToGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendTCKNSMSToGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendTCKNSMSToGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSAdvancedToGroupCompletedEventHandler(object sender, SendSMSAdvancedToGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSAdvancedToGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSAdvancedToGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendSMSAdvancedCompletedEventHandler(object sender, SendSMSAdvancedCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendSMSAdvancedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendSMSAdvancedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportSMSCompletedEventHandler(object sender, ReportSMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportSMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportSMSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReportSMSResult[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReportSMSResult[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportSMS_V2CompletedEventHandler(object sender, ReportSMS_V2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportSMS_V2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportSMS_V2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public MessageResponseV2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MessageResponseV2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportOriginatorCompletedEventHandler(object sender, ReportOriginatorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportOriginatorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportOriginatorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportQuotaCompletedEventHandler(object sender, ReportQuotaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportQuotaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportQuotaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportGroupsCompletedEventHandler(object sender, ReportGroupsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public clsGroups[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((clsGroups[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportGroupNumbersCompletedEventHandler(object sender, ReportGroupNumbersCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportGroupNumbersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportGroupNumbersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public clsGroupInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((clsGroupInfo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportSMSReverseCompletedEventHandler(object sender, ReportSMSReverseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportSMSReverseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportSMSReverseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public clsReverse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((clsReverse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void AprroveReverseCompletedEventHandler(object sender, AprroveReverseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AprroveReverseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AprroveReverseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void OptinCompletedEventHandler(object sender, OptinCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OptinCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OptinCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void OptinByTitlesCompletedEventHandler(object sender, OptinByTitlesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OptinByTitlesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OptinByTitlesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void OptoutCompletedEventHandler(object sender, OptoutCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OptoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OptoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void OptoutByTitlesCompletedEventHandler(object sender, OptoutByTitlesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OptoutByTitlesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OptoutByTitlesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendMMSCompletedEventHandler(object sender, SendMMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendMMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendMMSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendAnindaCevapCompletedEventHandler(object sender, SendAnindaCevapCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendAnindaCevapCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendAnindaCevapCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void CreateGroupCompletedEventHandler(object sender, CreateGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void CreateCampaignCompletedEventHandler(object sender, CreateCampaignCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateCampaignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateCampaignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendCampaignCompletedEventHandler(object sender, SendCampaignCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendCampaignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendCampaignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void SendLOKCampaignCompletedEventHandler(object sender, SendLOKCampaignCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendLOKCampaignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendLOKCampaignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SendSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SendSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportLOKSMSCompletedEventHandler(object sender, ReportLOKSMSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportLOKSMSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportLOKSMSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReportLOKSMSResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReportLOKSMSResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void GetAttributeValuesCompletedEventHandler(object sender, GetAttributeValuesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAttributeValuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAttributeValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public AttributeValuesResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AttributeValuesResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void AddMsisdnsToGroupCompletedEventHandler(object sender, AddMsisdnsToGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddMsisdnsToGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddMsisdnsToGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GroupResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GroupResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void RemoveMsisdnsFromGroupCompletedEventHandler(object sender, RemoveMsisdnsFromGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RemoveMsisdnsFromGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RemoveMsisdnsFromGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GroupResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GroupResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void GetBioTLCreditCompletedEventHandler(object sender, GetBioTLCreditCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBioTLCreditCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBioTLCreditCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CreditResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreditResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void GetSMSCreditCompletedEventHandler(object sender, GetSMSCreditCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSMSCreditCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSMSCreditCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CreditResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreditResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportSMSDetailCompletedEventHandler(object sender, ReportSMSDetailCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportSMSDetailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportSMSDetailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReportSMSDetailedResult[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReportSMSDetailedResult[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void ReportSMSDetail_v2CompletedEventHandler(object sender, ReportSMSDetail_v2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReportSMSDetail_v2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReportSMSDetail_v2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReportSMSDetailedResult_v2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReportSMSDetailedResult_v2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void CheckBlacklistCompletedEventHandler(object sender, CheckBlacklistCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckBlacklistCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CheckBlacklistCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CheckBLResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CheckBLResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void AddOrUpdateMsisdnsCompletedEventHandler(object sender, AddOrUpdateMsisdnsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddOrUpdateMsisdnsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddOrUpdateMsisdnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GroupResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GroupResult)(this.results[0]));
+            }
+        }
+    }
 }
