@@ -104,7 +104,7 @@ namespace SmsService {
         ResponseFromHostV2 SendV2(SendSMSResult sent) {
             return new ResponseFromHostV2 {
                 ResponseCode = sent.ErrorCode, ResponseMessage = sent.ID,
-                ResponseGroupIdArray = messages.Where(m => sent.ID != null && m.PacketId == sent.ID)
+                ResponseGroupIdArray = messages.Where(m => m.PacketId == sent.ID)
                     .Select(m => new ResponseGroupId { GsmNumber = m.Number, MessageId = m.Id, Status = m.Status }).ToArray() };
         }
 
