@@ -78,8 +78,13 @@ namespace SmsService {
             context.Response.StatusCode = fault == null ? 200 : 500;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = body.Length;
-            context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
+                context.Response.Close();
+            }
+            catch (Exception e) when (e is IOException || e is HttpListenerException) {
+                context.Response.Abort(); // the caller hung up (cancelled or timed out) before its answer
+            }
         }
 
         XmlSerializer[] Serializers(MethodInfo method) {

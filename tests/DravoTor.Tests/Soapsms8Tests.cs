@@ -216,6 +216,16 @@ namespace DravoTor.Tests {
             client.ReportQuotaAsync(User, "wrong");
             Assert.IsType<SoapException>((await Within(failed.Task)).Error);
 
+            // Calls cancelled while the stand-in answers them leave it answering the next.
+            for (int i = 0; i < 20; i++) {
+                var hungUp = new soapsms8();
+                object call = new object();
+                hungUp.ReportOriginatorAsync(User, Password, call);
+                System.Threading.Thread.Sleep(i % 5);
+                hungUp.CancelAsync(call);
+            }
+            Assert.Equal(new[] { Originator, OtherOriginator }, client.ReportOriginator(User, Password));
+
             var silent = new HttpListener();
             silent.Prefixes.Add("http://localhost:8087/");
             silent.Start();
