@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
+using System.Xml;
 
 namespace SmsService {
     public static class Program {
@@ -19,7 +20,12 @@ namespace SmsService {
             string line;
             while ((line = Console.In.ReadLine()) != null) {
                 int space = line.IndexOf(' ');
-                if (space > 0) service.Receive(line.Substring(0, space), line.Substring(space + 1));
+                try {
+                    if (space > 0) service.Receive(line.Substring(0, space), line.Substring(space + 1));
+                }
+                catch (XmlException e) {
+                    Console.Error.WriteLine("Not received: " + e.Message);
+                }
             }
             Thread.Sleep(Timeout.Infinite);
             return 0;

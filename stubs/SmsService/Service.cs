@@ -7,6 +7,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml;
 using DravoTor.zenrenorWS;
 
 namespace SmsService {
@@ -54,8 +55,9 @@ namespace SmsService {
             return user == this.user && password == this.password;
         }
 
-        /// <summary>An SMS received from that number, for ReportSMSReverse.</summary>
+        /// <summary>An SMS received from that number, for ReportSMSReverse; a text that XML can't carry is refused.</summary>
         public void Receive(string number, string text) {
+            XmlConvert.VerifyXmlChars(number + " " + text);
             lock (this) {
                 received.Add(new Received { Id = ++lastId, Number = number, Text = text, SendDate = Now() });
             }

@@ -195,6 +195,7 @@ namespace DravoTor.Tests {
             var client = new soapsms8();
             SendSMS(client, new[] { "question" }, new[] { "9110001" }, Originator, "ref-11");
             fixture.Service.Receive("9110001", "yes please");
+            Assert.Throws<System.Xml.XmlException>(() => fixture.Service.Receive("9110001", "typed with an arrow key \u001b[D"));
             clsReverse replies = client.ReportSMSReverse(User, Password);
             clsMessage reply = replies.Messages.Single(m => m.Number == "9110001");
             Assert.Equal(new[] { "yes please", "ref-11", replies.Unqkey }, new[] { reply.Message, reply.Reference, reply.GroupId });
